@@ -6,11 +6,11 @@ namespace ForeachSample
     {
         static void Main(string[] args)
         {
-            int[] d = { 123, 456, 789, 1000 };
+            int[] numbers = { 123, 456, 789, 1000 };
 
-            foreach (int g in d)
+            foreach (int number in numbers)
             {
-                Console.Write($"{g} ");
+                Console.Write($"{number} ");
             }
             // Leading newline ends the number line, which keeps its trailing space.
             Console.WriteLine("\n終了するには何かキーを押してください。");
